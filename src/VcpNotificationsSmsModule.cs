@@ -1,0 +1,7 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace EvreVex.Vcp.Notifications.Sms;
+
+public class VcpNotificationsSmsModule : VcpModule
+{
+}
