@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using EvreVex.Vcp.Notifications.Sms;
 using Ixtetor.Vcp.DependencyInjection;
 using Ixtetor.Vcp.Identity;
 

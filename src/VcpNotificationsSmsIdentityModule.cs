@@ -1,4 +1,3 @@
-using EvreVex.Vcp.Notifications.Sms;
 using Ixtetor.Vcp.Identity;
 using Ixtetor.Vcp.Modularity;
 
